@@ -1,0 +1,26 @@
+using Agilent.B1500.DataModels;
+using Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
+using Agilent.B1500.Instrumentation.Models.Spa.Intrinsics.ServiceInterface;
+
+namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
+{
+	/// <summary>Auto sweep abort switch set class.</summary>
+	public class AutoSweepAbortSwitchSet : MbrDescriptorSet, ISwitchSet
+	{
+		/// <summary>
+		/// The order of the arguments sets the indexes; the static constructor passes Off first and
+		/// On second.
+		/// </summary>
+		public AutoSweepAbortSwitchSet(params AutoSweepAbortSwitch[] switches)
+		: base(switches) {}
+
+		/// <summary>
+		/// The interface indexer forwards to the typed indexer, so both read the same entries.
+		/// </summary>
+		ISwitch ISwitchSet.this[int index]{ get { return this[index]; }}
+		/// <summary>
+		/// The cast holds only because the constructor accepts sweep switches alone.
+		/// </summary>
+		public new AutoSweepAbortSwitch this[int index]{ get { return (AutoSweepAbortSwitch)base[index]; }}
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Xml.Serialization;
+
+using Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
+
+namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
+{
+	[XmlRoot(Namespace = "Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics")]
+	public class Lgv : AsciiCommand, ICloneable
+	{
+		public Lgv()
+		{
+		}
+		protected Lgv(Lgv x) : base(x)
+		{ }
+
+		#region ICloneable Members
+
+		public new object Clone()
+		{
+			return new Lgv(this);
+		}
+
+		#endregion
+
+		#region AsciiCommand Members
+
+		protected override string Mnemonic
+		{
+			get { return "LGV"; }
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,121 @@
+using System;
+
+
+namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics {
+    /// <summary>
+    /// <c>MM</c> command to specify measurement conditions of <c>PulsedSweep</c> mode (MM code = 4).
+    /// Derived from a <see cref="Mm">MM command</see> class that is a member of Agilent.B1500
+    /// command set.
+    /// </summary>
+    /// <remarks>
+    /// Instantiate this class through the <see cref="Guru.Commands(IInstrument)">Guru.Commands</see>
+    /// static method. Alternatively, you can instantiate constructor directly, supply parameters through
+    /// the constructor, and composing command string through the code like:
+    /// 
+    /// <code language="cs">
+    /// 
+    /// Mm4 command = new Mm4();
+    /// instrument.Write( command );
+    /// 
+    /// </code>
+    /// </remarks>
+    /// <example>
+    /// <para>The following code instantiates <see cref="Mm4"/> class that is a derived class of
+    /// <see cref="Mm">MM command</see> class, set each property, compose command string, and
+    /// sends it to the instrument.</para>
+    /// 
+    /// <code language="cs">
+    /// 
+    /// Mm4 command = new Mm4();
+    /// 
+    /// command.Channel = Channel.Ch1;
+    /// 
+    /// // Output
+    /// // MM 4,1
+    /// 
+    /// instrument.Write( command );
+    /// 
+    /// </code>
+    /// </example>
+    [System.Xml.Serialization.XmlRoot(
+        ElementName = "Mm4",
+        Namespace = "Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics"
+    )]
+    public class Mm4 : Mm {
+        /// <summary>
+        /// The collection always holds exactly one channel, which the Channel getter relies on when
+        /// it reads index 0.
+        /// </summary>
+        private ChannelCollection channels;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Mm4"/> class.
+        /// </summary>
+        public Mm4() {
+            // The default collection holds only Channel.Null.
+            this.channels = nullChannel;
+        }
+
+        /// <summary>
+        /// Copy constructor. Initializes a new <see cref="Mm4"/> instance that is a copy of
+        /// the specified instance. </summary>
+        /// <param name="x">The <see cref="Mm4"/> instance to copy.</param>
+        public Mm4( Mm4 x ) : base(x) {
+            // This copy constructor is public, unlike the protected copy constructors of the other
+            // MM subclasses.
+            this.channels = new ChannelCollection(x.channels.ToArray());
+        }
+
+        /// <summary>
+        /// Gets or sets channel that will generate SMU output in the measurement.
+        /// </summary>
+        /// <value>The object represents channels. This value cannot set to <c>null</c>. The default value
+        /// contains only <see cref="Channel.Null"/>.</value>
+        /// <exception cref="System.ArgumentNullException">Thrown when this property is set to a
+        /// <c>null</c> reference.</exception>
+        /// <exception cref="System.ArgumentException">Thrown when tried to set an empty collection.
+        /// </exception>
+        [System.Xml.Serialization.XmlIgnore()]
+        public Channel Channel {
+            get { return this.channels[0]; }
+            // Assigning null throws before the collection is replaced.
+            set { this.channels = new ChannelCollection(AssertNotNull(value)); }
+        }
+
+        /// <summary>
+        /// Gets or sets channel that will generate SMU output in the measurement.
+        /// </summary>
+        /// <value>The value. Setter cannot assign a collection wihtout any items.</value>
+        /// <exception cref="System.ArgumentNullException">Raised when target of assignment is
+        /// <see langword="null"/>.</exception>
+        /// <exception cref="System.ArgumentException">Raised when target of assignment is an
+        /// empty collection.</exception>
+        public ChannelCollectionCore ChannelCollectionCore {
+            get { return this.channels.ToCore(); }
+            // The AssertOne check keeps index 0 valid for the Channel getter.
+            set { this.channels = new ChannelCollection(AssertOne(value)); }
+        }
+
+        /// <summary>
+        /// Returns a new object that is a copy of this instance. No members of this class represent
+        /// reference type; especially, <see cref="Channel"/> property returns a reference of a
+        /// static/immutable object. This method therefore returns complete copy.
+        /// </summary>
+        public override object Clone() {
+            return new Mm4(this);
+        }
+
+        // overriding AsciiCommand
+
+        ///<summary>Gets mode code. </summary>
+        protected override Modes GetMode() {
+            // The output is "MM 4" followed by the one channel.
+            return Modes.PulsedSweep;
+        }
+        
+        ///<summary>Gets configured channels.</summary>
+        protected override ChannelCollection GetChannels() {
+            return this.channels;
+        }
+    }
+}

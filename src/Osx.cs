@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+
+using Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
+
+namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics {
+  /// <summary>
+  /// Parameterless command: the text is the mnemonic alone, so there is no state to copy or
+  /// serialize.
+  /// </summary>
+  [XmlRoot(Namespace = "Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics")]
+  public class Osx: AsciiCommand, ICommand {
+
+    public Osx() {
+    }
+
+
+    protected Osx(Osx x): base(x) {
+    }
+
+
+    public new object Clone() {
+      return new Osx(this);
+    }
+
+
+    protected override string Mnemonic { get { return "OSX"; } }
+  }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Xml.Serialization;
+
+using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
+
+namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics {
+   /// <summary>
+   /// Defines a QSO command with no parameter.
+   /// </summary>
+   [XmlRoot("Qso", Namespace = "Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics")]
+   public class QuasiStaticOutputCommand : Generic.AsciiCommand, ICommand, Generic.IAsciiCommand, ICloneable {
+      #region Constructors
+      /// <summary>
+      /// Initializes the command.
+      /// </summary>
+      public QuasiStaticOutputCommand() { }
+      
+      /// <summary>
+      /// Copy constructor.
+      /// </summary>
+      /// <param name="x">A sample.</param>
+      protected QuasiStaticOutputCommand(QuasiStaticOutputCommand x)
+         : base(x) { }
+      #endregion
+
+      /// <summary>
+      /// Makes a copy of this sample.
+      /// </summary>
+      /// <returns>A copy of this sample.</returns>
+      public object Clone() {
+         // No fields of its own; the copy carries only the state held by the base class.
+         return new QuasiStaticOutputCommand(this);
+      }
+
+      #region Generic.AsciiCommand overrides
+      /// <summary>
+      /// Gets the three-character mnemonic.
+      /// </summary>
+      protected override string Mnemonic {
+         // No Compose override is given, so the base class composes the command.
+         get { return "QSO"; }
+      }
+      #endregion
+   }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Xml.Serialization;
+using Extensions = Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics.Extensions;
+using Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
+
+namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics {
+  [XmlRoot(Namespace = Extensions.Namespace)]
+  public class Xe : AsciiCommand, ICommand, ICloneable {
+    public Xe() { }
+    protected Xe(Xe x) : base(x) { }
+    public object Clone() { return new Xe(this); }
+
+    protected override string Mnemonic { get { return "XE"; } }
+  }
+}
