@@ -1,9 +1,9 @@
 using System;
-using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 using System.Xml.Serialization;
 
 namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 {
+	using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 	/// <summary>
 	/// Queries the error buffer; mode 0 or 1 is sent as the single parameter of ERR?.
 	/// </summary>

@@ -1,10 +1,10 @@
 using System;
-using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
-using Spa = Agilent.B1500.Instrumentation.Models.Spa.Intrinsics;
 using System.Xml.Serialization;
 
 namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 {
+	using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
+	using Spa = Agilent.B1500.Instrumentation.Models.Spa.Intrinsics;
 	/// <summary>
 	/// Sets a selector channel status; both parts are held as objects and sent as their own
 	/// parameters.

@@ -1,9 +1,9 @@
 using System;
-using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 using System.Xml.Serialization;
 
 namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 {
+	using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 	/// <summary>
 	/// Pairs a voltage SMU with a current SMU; a Null channel on either side dissolves the pair.
 	/// </summary>

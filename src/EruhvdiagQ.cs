@@ -1,9 +1,9 @@
 using System;
-using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 using System.Xml.Serialization;
 
 namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 {
+	using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 	/// <summary>
 	/// Diagnostic query; item, hve and intlk are sent in that order as three integers.
 	/// </summary>

@@ -1,8 +1,8 @@
 using System;
-using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 
 namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 {
+	using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 	/// <summary>
 	/// The reply must be exactly 0 or 1; anything else throws.
 	/// </summary>

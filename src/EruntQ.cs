@@ -1,9 +1,9 @@
 using System;
-using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 using System.Xml.Serialization;
 
 namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 {
+	using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 	/// <summary>
 	/// Unit inventory query with no parameters, so it keeps the base Compose.
 	/// </summary>

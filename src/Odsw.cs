@@ -295,6 +295,14 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
     }
 
     #endregion
+
+    #region private
+    private Channel channel;
+    private Switch enabled;
+    private Switch normal;
+    private QualifiedDouble delay;
+    private QualifiedDouble width;
+    #endregion
   }
 
   #endregion

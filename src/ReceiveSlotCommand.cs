@@ -1,9 +1,9 @@
 using System;
 using System.Xml.Serialization;
 
-using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 
 namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics {
+   using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 
    /// <summary>
    /// Defines a RCV command with parameters.

@@ -1,8 +1,8 @@
 using System.Xml.Serialization;
 
-using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 
 namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics {
+   using Generic = Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
    /// <summary>
    /// Defines an *RST command with no parameter.
    /// </summary>
