@@ -78,10 +78,9 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics {
     [XmlIgnore]
     public CmuPath Path {
       get { return this.path; }
-      // The check is on the current path, not on the new value, so any value is accepted while the
-      // current path is 4TP or cable user extension.
+      // Only a 4TP path or the cable user extension is taken; an SCUU path throws.
       set { 
-        if((this.path is CmuPath4TP) || (this.path is CmuCableUserExtension)) {
+        if((value is CmuPath4TP) || (value is CmuCableUserExtension)) {
           this.path = value;
         }
         else {
