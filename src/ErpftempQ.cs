@@ -135,9 +135,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 			if (response == null) throw new ArgumentNullException();
 			try
 			{
-				// double.Parse follows the current culture, so the decimal separator of the reply
-				// must match it.
-				Temperature = double.Parse(response);
+				Temperature = double.Parse(response, System.Globalization.CultureInfo.InvariantCulture);
 			}
 			catch (Exception e)
 			{
