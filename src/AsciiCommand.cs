@@ -1,12 +1,10 @@
-using System;
-
 namespace Agilent.B1500.Instrumentation.Models.Generic.Intrinsics
 {
 	/// <summary>Common base class for commands that are sent as one line of ASCII text.</summary>
 	public abstract class AsciiCommand : IAsciiCommand
 	{
-		public const char ParameterSeparator = ',';
-		public const char MnemonicSeparator = ' ';
+		private const char ParameterSeparator = ',';
+		private const char MnemonicSeparator = ' ';
 
 
 		protected AsciiCommand()

@@ -1,5 +1,3 @@
-using System;
-
 namespace Agilent.B1500.DataModels
 {
 	/// <summary>A descriptor that is its text alone.</summary>
