@@ -50,14 +50,19 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 		}
 
 
-		/// <summary>
-		/// Recording has no setter and no code property, so it stays at the value from construction
-		/// or copying.
-		/// </summary>
 		[XmlIgnore]
 		public Switch Recording
 		{
 			get { return recording; }
+			// Null turns recording Off, the same as the default.
+			set { recording = (value == null)? Switch.Off : value; }
+		}
+
+
+		public int RecordingCode
+		{
+			get{ return recording.Code; }
+			set{ recording = Switch.Decode(value);}
 		}
 
 

@@ -278,7 +278,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
     /// <summary>
     /// Cable option (3.00 m, CMU TP) for CMU.
     /// </summary>
-    [XmlRootAttribute("CmuCable300cm4TP", Namespace = "Agilent.B3000.Instrumentation.Models.GaltaRio.Intrinsics")]
+    [XmlRootAttribute("CmuCable300cm4TP", Namespace = "Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics")]
     public class CmuCable300cm4TP : CmuPath4TP
     {
 			protected override int Value

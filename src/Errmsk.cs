@@ -39,7 +39,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 		protected Errmsk(Errmsk x)
 			: base(x)
 		{
-			this.errorCode = x.errorCode;
+			this.errorCode = new ErrorCode(x.errorCode.Number);
 			this.errrorReport = x.errrorReport;
 		}
 		

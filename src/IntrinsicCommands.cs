@@ -1956,9 +1956,8 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         /// </summary>
         protected EmgQ(EmgQ x) : base(x)
         {
-            // The clone shares the same ErrorCode instance as the original and does not create a
-            // new one.
-            errorCode = x.errorCode;
+            // The clone gets its own ErrorCode, so changing one command's number leaves the other's.
+            errorCode = new ErrorCode(x.errorCode.Number);
         }
 
         #region Clone

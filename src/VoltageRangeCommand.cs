@@ -1499,8 +1499,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 		/// 
 		public static Slot				Decode(int code)							
 		{
-			// Matching is done on Code here, but ModuleSlot.Decode matches on Value. The two
-			// lookups are not interchangeable.
+			// Matching is done on Code here, as in ModuleSlot.Decode.
 			foreach (Slot slot in Slot.Enumeration)
 			{
 				if (slot.Code == code)
@@ -1692,14 +1691,14 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 		}
 		
 		/// <summary>
-		/// Matches against Value, which is the slot number 1 to 10. Null is checked last by its
-		/// Code.
+		/// Matches against Code, as Slot.Decode does, so it reads back what SlotCode properties
+		/// write. Null is checked last.
 		/// </summary>
 		public static ModuleSlot	Decode(int code)
 		{
 			foreach (ModuleSlot slot in ModuleSlot.enumeration)
 			{
-				if (slot.Value == code)
+				if (slot.Code == code)
 					return slot;
 			}
 			

@@ -48,12 +48,9 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 		}
 
 		/// <summary>
-		/// Address and State are excluded from XML, so only the fields set by the constructor
-		/// survive a round trip; a deserialized instance falls back to Null and Low.
+		/// Address and State are written to XML by their enum names, so both survive a round trip.
 		/// </summary>
-		[XmlIgnore]
 		public DeviceAddress Address { get { return address; } set { address = value; } }
-		[XmlIgnore]
 		public DeviceState State { get { return state; } set { state = value; } }
 
 		public object Clone()

@@ -69,6 +69,12 @@ namespace Intrinsics.Tests
 			Assert.Equal("WAT 2,2.5,0.25", RoundTrip(wat).ToString());
 			Assert.Equal("MT -0.05,0.0015,7,0", RoundTrip(mt).ToString());
 			Assert.Equal("FMT 13,3", RoundTrip(fmt).ToString());
+			var erhpr = new XxErhpr(XxErhpr.DeviceAddress.HvOutputSw, XxErhpr.DeviceState.High);
+			Assert.Equal("XXERHPR 20,1", RoundTrip(erhpr).ToString());
+
+			// Every root element is in the library's one XML namespace.
+			var cable = new StringReader("<CmuCable300cm4TP xmlns=\"" + Extensions.Namespace + "\"/>");
+			Assert.Equal(2, ((CmuPath)new XmlSerializer(typeof(CmuCable300cm4TP)).Deserialize(cable)).Code);
 		}
 
 		[Fact]
