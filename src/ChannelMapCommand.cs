@@ -171,7 +171,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         {
             // Channel.Null is sent as the literal 0, which requests dissolving, and any other
             // channel is sent as its own parameter.
-            return channel.Equals(Channel.Null) ? new VolatileCommandParameter(0) : (ICommandParameter)channel;
+            return channel.Equals(Channel.Null) ? new VolatileCommandParameter(0) : channel;
         }
 
         #endregion

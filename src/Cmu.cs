@@ -781,7 +781,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 			/// </summary>
 			protected override string Compose()
 			{
-				return Assemble((IAsciiCommandParameter[])channels.ToArray());
+				return Assemble(channels.ToArray());
 			}
     }
 

@@ -102,9 +102,9 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics {
             IAsciiCommandParameter[] parameters = new IAsciiCommandParameter[3];
             // An unassigned slot is sent as a literal 0 instead of the Channel's own parameter
             // text, so the command always carries exactly three positional values.
-            parameters[0] = cmu.Equals(Channel.Null) ? (ICommandParameter)new VolatileCommandParameter(0) : (ICommandParameter)cmu;
-            parameters[1] = hvSmu.Equals(Channel.Null) ? (ICommandParameter)new VolatileCommandParameter(0) : (ICommandParameter)hvSmu;
-            parameters[2] = gSmu.Equals(Channel.Null) ? (ICommandParameter)new VolatileCommandParameter(0) : (ICommandParameter)gSmu;
+            parameters[0] = cmu.Equals(Channel.Null) ? new VolatileCommandParameter(0) : (ICommandParameter)cmu;
+            parameters[1] = hvSmu.Equals(Channel.Null) ? new VolatileCommandParameter(0) : (ICommandParameter)hvSmu;
+            parameters[2] = gSmu.Equals(Channel.Null) ? new VolatileCommandParameter(0) : (ICommandParameter)gSmu;
             return base.Assemble(parameters);
         }
         #endregion 

@@ -283,7 +283,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics {
             IAsciiCommandParameter[] parameters;
             // With no compensation the fourth argument is left off entirely, giving "ERCMAIO
             // cmhl,acgs,bias" rather than a trailing 0.
-            if ((int)corr == 0) {
+            if (corr == 0) {
                 parameters = new IAsciiCommandParameter[3];
                 parameters[0] = new VolatileCommandParameter((int)cmhl);
                 parameters[1] = new VolatileCommandParameter((int)acgs);

@@ -91,9 +91,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         public Int32 DigitalPortModeCode
         {
             get { return this.mode.Code; }
-            // The cast is redundant because value is already Int32; the result comes directly from
-            // DigitalPortMode.Decode.
-            set { this.mode = DigitalPortMode.Decode((Int32)value); }
+            set { this.mode = DigitalPortMode.Decode(value); }
         }
 
         /// <summary>
@@ -112,7 +110,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         public Int32 OptionCode
         {
             get { return this.option.Code; }
-            set { this.option = Switch.Decode((Int32)value); }
+            set { this.option = Switch.Decode(value); }
         }
 
         #endregion

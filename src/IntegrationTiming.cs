@@ -60,8 +60,8 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 			switch(freq)
 			{
 				// For example, 3 PLC at 50 Hz gives 0.06 s, and at 60 Hz gives 0.05 s.
-				case LineFrequency.Frequencies.F50Hz: return((double)nPlc / 50.0);
-				case LineFrequency.Frequencies.F60Hz: return((double)nPlc / 60.0);
+				case LineFrequency.Frequencies.F50Hz: return(nPlc / 50.0);
+				case LineFrequency.Frequencies.F60Hz: return(nPlc / 60.0);
 				// Any other frequency value throws.
 				default: throw(new ArgumentException(freq.ToString()));
 			}
@@ -149,7 +149,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 		/// <summary>
 		/// For example, coeff 100 gives 100 * 41.6E-6 = 4.16 ms.
 		/// </summary>
-		public double ToSeconds() { return(AitHs.SecondsPerSample * (double)this.coeff); }
+		public double ToSeconds() { return(AitHs.SecondsPerSample * this.coeff); }
 		protected override Modes GetMode() { return(Modes.Manual); }
 	}
 
@@ -300,7 +300,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 		/// </summary>
 		public override int MaxCoeff { get { return(127); } }
 		public override object Clone() { return(new AitHrManual(this)); }
-		public double ToSeconds() { return(AitHrAuto.UnitSeconds * (double)this.coeff); }
+		public double ToSeconds() { return(AitHrAuto.UnitSeconds * this.coeff); }
 		protected override Modes GetMode() { return(Modes.Manual); }
 	}
 }

@@ -38,7 +38,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
     {
       get { return this.channels; }
       // Null maps to the empty default rather than failing; Mm27 accepts an empty channel list.
-      set { this.channels = ((Object) value == null) ? noChannel : value; }
+      set { this.channels = (value == null) ? noChannel : value; }
     }
 
     /// <remarks />

@@ -71,7 +71,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
     {
       get { return autoSamplingAbort; }
       // A null switch falls back to Off, the documented default, instead of failing.
-      set { autoSamplingAbort = ((Object) value == null) ? AutoSamplingAbortSwitch.Off : value; }
+      set { autoSamplingAbort = (value == null) ? AutoSamplingAbortSwitch.Off : value; }
     }
 
     /// <remarks />
@@ -111,7 +111,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
     {
       get { return postSamplingOutput; }
       // Qualified with Intrinsics because the property name hides the type name inside this class.
-      set { postSamplingOutput = ((Object) value == null) ? Intrinsics.PostSamplingOutput.SourceValue : value; }
+      set { postSamplingOutput = (value == null) ? Intrinsics.PostSamplingOutput.SourceValue : value; }
     }
 
     /// <remarks />

@@ -42,7 +42,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
       set
       {
         // Null is rejected outright instead of defaulting, unlike the enum-like properties in Msc.
-        if ((Object) value == null)
+        if (value == null)
         {
           throw new ArgumentNullException();
         }

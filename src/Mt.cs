@@ -34,7 +34,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
       count = x.count;
       // QualifiedDouble is cast to QualifiedDoubleBase for Clone, unlike the ranging fields, which
       // clone directly.
-      baseHoldTime = (QualifiedDouble) ((QualifiedDoubleBase) x.baseHoldTime).Clone();
+      baseHoldTime = (QualifiedDouble)x.baseHoldTime.Clone();
     }
     #endregion
 
@@ -137,14 +137,14 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
     [XmlIgnore]
     public IQualifiedDouble BaseHoldTime
     {
-      get { return (IQualifiedDouble) ((QualifiedDoubleBase) baseHoldTime).Clone(); }
+      get { return (IQualifiedDouble)baseHoldTime.Clone(); }
       // Clamped to [0, 655.35]; resolution is a flat 0.01 with no fine range.
       set { baseHoldTime = CreateBaseHoldTime((value == null) ? BaseHoldTimeTraits.DefaultValue : Clip(value.Value, BaseHoldTimeTraits.MinValue, BaseHoldTimeTraits.MaxValue)); }
     }
     /// <remarks />    
     public double BaseHoldTimeValue
     {
-      get { return ((QualifiedDoubleBase) baseHoldTime).Value; }
+      get { return baseHoldTime.Value; }
       set { baseHoldTime = CreateBaseHoldTime(Clip(value, BaseHoldTimeTraits.MinValue, BaseHoldTimeTraits.MaxValue)); }
     }
     #endregion

@@ -46,7 +46,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
       get { return channel; }
       set
       {
-        if ((Object) value == null)
+        if (value == null)
         {
           throw new ArgumentNullException();
         }
@@ -70,7 +70,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
     public SmuVsRanging Ranging
     {
       get { return ranging; }
-      set { ranging = ((Object) value == null) ? SmuVsRanging.VsAuto : value; }
+      set { ranging = (value == null) ? SmuVsRanging.VsAuto : value; }
     }
     /// <remarks />
     public int RangingCode

@@ -34,8 +34,8 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
       normal = x.normal;
       // Deep copies are required here, because the setters mutate delay and width in place and
       // would otherwise change the source as well.
-      delay = (QualifiedDouble) ((QualifiedDoubleBase) x.delay).Clone();
-      width = (QualifiedDouble) ((QualifiedDoubleBase) x.width).Clone();
+      delay = (QualifiedDouble)x.delay.Clone();
+      width = (QualifiedDouble)x.width.Clone();
     }
     #endregion
 
@@ -57,7 +57,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
       get { return channel; }
       set
       {
-        if ((Object) value == null)
+        if (value == null)
         {
           // Null is rejected; no fallback channel is substituted.
           throw new ArgumentNullException();
@@ -107,7 +107,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
       get { return enabled; }
       set
       {
-        if ((Object) value == null)
+        if (value == null)
         {
           throw new ArgumentNullException();
         }
@@ -137,7 +137,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
       get { return normal; }
       set
       {
-        if ((Object) value == null)
+        if (value == null)
         {
           throw new ArgumentNullException();
         }
@@ -165,16 +165,16 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
     [XmlIgnore]
     public IQualifiedDouble Delay
     {
-      get { return (IQualifiedDouble) ((QualifiedDoubleBase) delay).Clone(); }
+      get { return (IQualifiedDouble)delay.Clone(); }
       // Writes into the existing object instead of replacing it, so Clone in the copy constructor
       // is what keeps instances apart. Null resets to 0; otherwise clamped to [0, 9.9999999].
-      set { ((QualifiedDoubleBase)delay).Value = (value == null) ? DelayTraits.DefaultValue : Clip(value.Value, DelayTraits.MinValue, DelayTraits.MaxValue); }
+      set { delay.Value = (value == null) ? DelayTraits.DefaultValue : Clip(value.Value, DelayTraits.MinValue, DelayTraits.MaxValue); }
     }
     /// <remarks />
     public double DelayValue
     {
-      get { return ((QualifiedDoubleBase)delay).Value; }
-      set { ((QualifiedDoubleBase)delay).Value = Clip(value, DelayTraits.MinValue, DelayTraits.MaxValue); }
+      get { return delay.Value; }
+      set { delay.Value = Clip(value, DelayTraits.MinValue, DelayTraits.MaxValue); }
     }
 
     /// <summary>
@@ -190,15 +190,15 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
     [XmlIgnore]
     public IQualifiedDouble Width
     {
-      get { return (IQualifiedDouble) ((QualifiedDoubleBase) width).Clone(); }
+      get { return (IQualifiedDouble)width.Clone(); }
       // Null resets to the default of 100 ns; otherwise clamped to [1e-7, 10].
-      set { ((QualifiedDoubleBase)width).Value = (value == null) ? WidthTraits.DefaultValue : Clip(value.Value, WidthTraits.MinValue, WidthTraits.MaxValue); }
+      set { width.Value = (value == null) ? WidthTraits.DefaultValue : Clip(value.Value, WidthTraits.MinValue, WidthTraits.MaxValue); }
     }
     /// <remarks />
     public double WidthValue
     {
-      get { return ((QualifiedDoubleBase)width).Value; }
-      set { ((QualifiedDoubleBase)width).Value = Clip(value, WidthTraits.MinValue, WidthTraits.MaxValue); }
+      get { return width.Value; }
+      set { width.Value = Clip(value, WidthTraits.MinValue, WidthTraits.MaxValue); }
     }
     #endregion
 

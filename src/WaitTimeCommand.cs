@@ -90,11 +90,11 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         protected WaitTimeCommand(WaitTimeCommand x): base(x)
         {
             // Each time is cloned so the copy and the source never share a mutable value.
-            holdTime = (QualifiedDouble)((QualifiedDoubleBase)x.holdTime).Clone();
-            delayTime = (QualifiedDouble)((QualifiedDoubleBase)x.delayTime).Clone();
-            stepDelayTime = (QualifiedDouble)((QualifiedDoubleBase)x.stepDelayTime).Clone();
-            stepOutputDelayTime = (QualifiedDouble)((QualifiedDoubleBase)x.stepOutputDelayTime).Clone();
-            stepMeasurementDelayTime = (QualifiedDouble)((QualifiedDoubleBase)x.stepMeasurementDelayTime).Clone();
+            holdTime = (QualifiedDouble)x.holdTime.Clone();
+            delayTime = (QualifiedDouble)x.delayTime.Clone();
+            stepDelayTime = (QualifiedDouble)x.stepDelayTime.Clone();
+            stepOutputDelayTime = (QualifiedDouble)x.stepOutputDelayTime.Clone();
+            stepMeasurementDelayTime = (QualifiedDouble)x.stepMeasurementDelayTime.Clone();
         }
 
         [XmlIgnore]
@@ -104,11 +104,11 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
             {
                 // Returns a clone; changing the returned object does not change the command, so
                 // assign through the setter.
-                return (IQualifiedDouble)((QualifiedDoubleBase)holdTime).Clone();
+                return (IQualifiedDouble)holdTime.Clone();
             }
             set
             {
-                ((QualifiedDoubleBase)holdTime).Value = (value == null) ? 0.0: Clip(value.Value, HoldTimeTraits.MinValue, HoldTimeTraits.MaxValue);
+                holdTime.Value = (value == null) ? 0.0: Clip(value.Value, HoldTimeTraits.MinValue, HoldTimeTraits.MaxValue);
             }
         }
 
@@ -116,11 +116,11 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         {
 			get
 			{
-                return ((QualifiedDoubleBase)holdTime).Value;
+                return holdTime.Value;
 			}
 			set
 			{
-                ((QualifiedDoubleBase)holdTime).Value = Clip(value, HoldTimeTraits.MinValue, HoldTimeTraits.MaxValue);
+                holdTime.Value = Clip(value, HoldTimeTraits.MinValue, HoldTimeTraits.MaxValue);
 			}
         }
 
@@ -129,11 +129,11 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         {
             get
             {
-                return (IQualifiedDouble)((QualifiedDoubleBase)delayTime).Clone();
+                return (IQualifiedDouble)delayTime.Clone();
             }
             set
             {
-                ((QualifiedDoubleBase)delayTime).Value = (value == null) ? 0.0: Clip(value.Value, DelayTimeTraits.MinValue, DelayTimeTraits.MaxValue);
+                delayTime.Value = (value == null) ? 0.0: Clip(value.Value, DelayTimeTraits.MinValue, DelayTimeTraits.MaxValue);
             }
         }
 
@@ -141,11 +141,11 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         {
 			get
 			{
-                return ((QualifiedDoubleBase)delayTime).Value;
+                return delayTime.Value;
 			}
 			set
 			{
-                ((QualifiedDoubleBase)delayTime).Value = Clip(value, DelayTimeTraits.MinValue, DelayTimeTraits.MaxValue);
+                delayTime.Value = Clip(value, DelayTimeTraits.MinValue, DelayTimeTraits.MaxValue);
 			}
         }
 
@@ -154,11 +154,11 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         {
             get
             {
-                return (IQualifiedDouble)((QualifiedDoubleBase)stepDelayTime).Clone();
+                return (IQualifiedDouble)stepDelayTime.Clone();
             }
             set
             {
-                ((QualifiedDoubleBase)stepDelayTime).Value = (value == null) ? 0.0: Clip(value.Value, StepDelayTimeTraits.MinValue, StepDelayTimeTraits.MaxValue);
+                stepDelayTime.Value = (value == null) ? 0.0: Clip(value.Value, StepDelayTimeTraits.MinValue, StepDelayTimeTraits.MaxValue);
             }
         }
 
@@ -166,11 +166,11 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         {
 			get
 			{
-                return ((QualifiedDoubleBase)stepDelayTime).Value;
+                return stepDelayTime.Value;
 			}
 			set
 			{
-                ((QualifiedDoubleBase)stepDelayTime).Value = Clip(value, StepDelayTimeTraits.MinValue, StepDelayTimeTraits.MaxValue);
+                stepDelayTime.Value = Clip(value, StepDelayTimeTraits.MinValue, StepDelayTimeTraits.MaxValue);
 			}
         }
 
@@ -179,11 +179,11 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         {
             get
             {
-                return (IQualifiedDouble)((QualifiedDoubleBase)stepOutputDelayTime).Clone();
+                return (IQualifiedDouble)stepOutputDelayTime.Clone();
             }
             set
             {
-                ((QualifiedDoubleBase)stepOutputDelayTime).Value = (value == null) ? 0.0: Clip(value.Value, StepOutputDelayTimeTraits.MinValue, StepOutputDelayTimeTraits.MaxValue);
+                stepOutputDelayTime.Value = (value == null) ? 0.0: Clip(value.Value, StepOutputDelayTimeTraits.MinValue, StepOutputDelayTimeTraits.MaxValue);
             }
         }
 
@@ -191,11 +191,11 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         {
 			get
 			{
-                return ((QualifiedDoubleBase)stepOutputDelayTime).Value;
+                return stepOutputDelayTime.Value;
 			}
 			set
 			{
-                ((QualifiedDoubleBase)stepOutputDelayTime).Value = Clip(value, StepOutputDelayTimeTraits.MinValue, StepOutputDelayTimeTraits.MaxValue);
+                stepOutputDelayTime.Value = Clip(value, StepOutputDelayTimeTraits.MinValue, StepOutputDelayTimeTraits.MaxValue);
 			}
         }
 
@@ -204,11 +204,11 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 		{
 			get
 			{
-                return (IQualifiedDouble)((QualifiedDoubleBase)stepMeasurementDelayTime).Clone();
+                return (IQualifiedDouble)stepMeasurementDelayTime.Clone();
 			}
 			set
 			{
-                ((QualifiedDoubleBase)stepMeasurementDelayTime).Value = (value == null) ? 0.0: Clip(value.Value, StepMeasurementDelayTimeTraits.MinValue, StepMeasurementDelayTimeTraits.MaxValue);
+                stepMeasurementDelayTime.Value = (value == null) ? 0.0: Clip(value.Value, StepMeasurementDelayTimeTraits.MinValue, StepMeasurementDelayTimeTraits.MaxValue);
 			}
 		}
 
@@ -216,11 +216,11 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 		{
 			get
 			{
-                return ((QualifiedDoubleBase)stepMeasurementDelayTime).Value;
+                return stepMeasurementDelayTime.Value;
 			}
 			set
 			{
-                ((QualifiedDoubleBase)stepMeasurementDelayTime).Value = Clip(value, StepMeasurementDelayTimeTraits.MinValue, StepMeasurementDelayTimeTraits.MaxValue);
+                stepMeasurementDelayTime.Value = Clip(value, StepMeasurementDelayTimeTraits.MinValue, StepMeasurementDelayTimeTraits.MaxValue);
 			}
         }
 
@@ -241,11 +241,11 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
             // The whole qualified values are passed, not just their doubles, so their resolution
             // and validity are available to the parameter.
             return Assemble(new IAsciiCommandParameter[]{
-                new VolatileCommandParameter((IQualifiedDouble) holdTime),
-                new VolatileCommandParameter((IQualifiedDouble) delayTime),
-                new VolatileCommandParameter((IQualifiedDouble) stepDelayTime),
-                new VolatileCommandParameter((IQualifiedDouble) stepOutputDelayTime),
-                new VolatileCommandParameter((IQualifiedDouble) stepMeasurementDelayTime),
+                new VolatileCommandParameter(holdTime),
+                new VolatileCommandParameter(delayTime),
+                new VolatileCommandParameter(stepDelayTime),
+                new VolatileCommandParameter(stepOutputDelayTime),
+                new VolatileCommandParameter(stepMeasurementDelayTime),
                 });
         }
 

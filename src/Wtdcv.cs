@@ -144,11 +144,11 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics {
     /// </summary>
     protected override string Compose() {
       return Assemble(
-        new VolatileCommandParameter((IQualifiedDouble)this.holdTime),
-        new VolatileCommandParameter((IQualifiedDouble)this.delayTime),
-        new VolatileCommandParameter((IQualifiedDouble)this.stepDelayTime),
-        new VolatileCommandParameter((IQualifiedDouble)this.stepOutputDelayTime),
-        new VolatileCommandParameter((IQualifiedDouble)this.stepMeasurementDelayTime)
+        new VolatileCommandParameter(this.holdTime),
+        new VolatileCommandParameter(this.delayTime),
+        new VolatileCommandParameter(this.stepDelayTime),
+        new VolatileCommandParameter(this.stepOutputDelayTime),
+        new VolatileCommandParameter(this.stepMeasurementDelayTime)
       );
     }
 

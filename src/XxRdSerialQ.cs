@@ -31,7 +31,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 			this.target = target;
 			// The object cast forces a reference null check that bypasses any overloaded equality
 			// on ModuleSlot.
-			this.slot = (object)slot == null ? ModuleSlot.Null : slot;
+			this.slot = slot == null ? ModuleSlot.Null : slot;
 		}
 
 		protected XxRdSerialQ(XxRdSerialQ x) : base(x)
@@ -45,7 +45,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 		/// Slot is skipped in XML; SlotCode carries it instead and is decoded back on load.
 		/// </summary>
 		[XmlIgnore]
-		public ModuleSlot Slot { get { return slot; } set { slot = (object)value == null ? ModuleSlot.Null : value; } }
+		public ModuleSlot Slot { get { return slot; } set { slot = value == null ? ModuleSlot.Null : value; } }
 
 		public int SlotCode { get { return slot.Code; } set { slot = ModuleSlot.Decode(value); } }
 
