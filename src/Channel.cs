@@ -73,28 +73,25 @@ public abstract class Channel : MbrIntegralAsciiCommandParameter, IChannel
 				return channel;
 			}
 		}
-		ModuleSlot[] array = ModuleSlot.Enumerate();
-		foreach (ModuleSlot slot in array)
+		foreach (ModuleSlot slot in ModuleSlot.Enumerate())
 		{
-			ModuleSubSlot[] array2 = ModuleSubSlot.Enumerate();
-			foreach (ModuleSubSlot subSlot in array2)
+			foreach (ModuleSubSlot subSlot in ModuleSubSlot.Enumerate())
 			{
 				// Each probe builds a new GenericChannel, so a decoded slot channel is a fresh
 				// instance, not a shared one.
-				Channel channel2 = Channel.FromSlot(slot, subSlot);
-				if (channel2.Code == code)
+				Channel channel = Channel.FromSlot(slot, subSlot);
+				if (channel.Code == code)
 				{
-					return channel2;
+					return channel;
 				}
 			}
 		}
-		ModuleSlot[] array3 = ModuleSlot.NullEnumerate();
-		foreach (ModuleSlot slot2 in array3)
+		foreach (ModuleSlot slot in ModuleSlot.NullEnumerate())
 		{
-			Channel channel3 = Channel.FromSlot(slot2);
-			if (channel3.Code == code)
+			Channel channel = Channel.FromSlot(slot);
+			if (channel.Code == code)
 			{
-				return channel3;
+				return channel;
 			}
 		}
 		// Null is checked last, so a slot channel yielding -1 would be returned before it.
@@ -161,8 +158,7 @@ public abstract class Channel : MbrIntegralAsciiCommandParameter, IChannel
 		{
 			return slot.Number;
 		}
-		ModuleSlot[] array = ModuleSlot.Enumerate();
-		foreach (ModuleSlot moduleSlot in array)
+		foreach (ModuleSlot moduleSlot in ModuleSlot.Enumerate())
 		{
 			if (moduleSlot.Number == slot.Number)
 			{
@@ -170,8 +166,7 @@ public abstract class Channel : MbrIntegralAsciiCommandParameter, IChannel
 				{
 					return moduleSlot.Number;
 				}
-				ModuleSubSlot[] array2 = ModuleSubSlot.Enumerate();
-				foreach (ModuleSubSlot moduleSubSlot in array2)
+				foreach (ModuleSubSlot moduleSubSlot in ModuleSubSlot.Enumerate())
 				{
 					if (moduleSubSlot.Number == subSlot.Number)
 					{

@@ -33,7 +33,7 @@ public abstract class CmuCorrectionData : AsciiCommand, ICommand, IAsciiCommand,
 	protected CmuCorrectionData()
 	{
 		channel = Channel.Null;
-		frequency = 1000.0;
+		frequency = MinFrequency;
 		primary = double.NaN;
 		secondary = double.NaN;
 	}
@@ -84,9 +84,8 @@ public abstract class CmuCorrectionData : AsciiCommand, ICommand, IAsciiCommand,
 		}
 		set
 		{
-			// Uses the same bounds as MinFrequency and MaxFrequency, inclusive. A NaN value fails
-			// the check and throws.
-			if (!(value >= 1000.0 && value <= 5000000.0))
+			// The bounds are inclusive. A NaN value fails the check and throws.
+			if (!(value >= MinFrequency && value <= MaxFrequency))
 			{
 				throw new ArgumentOutOfRangeException();
 			}

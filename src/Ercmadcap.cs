@@ -14,7 +14,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics {
         public const double Capacitance10uF = 1e-5;
 
         // ERCMADCAP capacitance := Capacitance1uF | Capacitance10uF
-        static private readonly double[] CapacitanceOption = new double[] { 1e-6, 1e-5 };
+        static private readonly double[] CapacitanceOption = new double[] { Capacitance1uF, Capacitance10uF };
 
         /// <summary>Constructs with default values</summary>
         public Ercmadcap() : this(Capacitance1uF) { }

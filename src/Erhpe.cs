@@ -92,7 +92,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics {
             // through unwrapped.
             try {
                 // Stored as a raw int, not as a Switch, and not range-checked, unlike ErhplQR.Led.
-                OnOff = int.Parse(response); ;
+                OnOff = int.Parse(response);
             } catch (ArgumentNullException) {
                 throw;
             } catch (Exception e) {

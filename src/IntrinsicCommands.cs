@@ -1319,14 +1319,10 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 
 		#region Specific properties 
 
-		/// <summary>
-		/// These defaults match NosTraits.DefaultValue and IntervalTraits.DefaultValue but are
-		/// written as literals. Changing one without the other makes them disagree.
-		/// </summary>
 		private Channel    channel    = Channel.Null;
-		private int        nos        = 1;      
-		private double     interval   = 10.0e-06;
-		private double     delay      = 0.0;
+		private int        nos        = NosTraits.DefaultValue;      
+		private double     interval   = IntervalTraits.DefaultValue;
+		private double     delay      = DelayTraits.DefaultValue;
 
 		#endregion
 
@@ -1344,16 +1340,16 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 			// Constructors assign the fields directly and do not pass through the clipping in the
 			// setters. Defaults placed here must already lie inside the trait ranges.
 			channel    = Channel.Null;
-			nos        = 1;      
-			interval   = 10.0e-06;
-			delay      = 0.0;
+			nos        = NosTraits.DefaultValue;      
+			interval   = IntervalTraits.DefaultValue;
+			delay      = DelayTraits.DefaultValue;
 		}
 
 		public Dsmplsetup(Channel channel)
 		{	this.channel = Typesafe.ThrowForNull(channel);
-			nos        = 1;
-			interval   = 10.0e-06;
-			delay      = 0.0;}
+			nos        = NosTraits.DefaultValue;
+			interval   = IntervalTraits.DefaultValue;
+			delay      = DelayTraits.DefaultValue;}
 
 		/// <summary>
 		/// Copy constructor copies field values from a DSMPLSETUP command.

@@ -111,7 +111,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         /// </summary>
         private static void Parse(string rom, out string prefix, out string model, out string code)
         {
-            string head = String.Empty;
+            string head;
 
             int pivot = Read(rom, 0, out head);
             if( Array.IndexOf(prefixes, head) < 0 )

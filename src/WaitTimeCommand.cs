@@ -80,11 +80,11 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         {
             // The qualifier's upper bound is int.MaxValue; the tighter traits limits are enforced
             // only by the setters through Clip.
-            holdTime = new QualifiedDouble(0.0, int.MaxValue, 0.01, new ValidValidityQualifier()); ;
-            delayTime = new QualifiedDouble(0.0, int.MaxValue, 0.0001, new ValidValidityQualifier()); ;
-            stepDelayTime = new QualifiedDouble(0.0, int.MaxValue, 0.0001, new ValidValidityQualifier()); ;
-            stepOutputDelayTime = new QualifiedDouble(0.0, int.MaxValue, 0.0001, new ValidValidityQualifier()); ;
-            stepMeasurementDelayTime = new QualifiedDouble(0.0, int.MaxValue, 0.0001, new ValidValidityQualifier()); ;
+            holdTime = new QualifiedDouble(0.0, int.MaxValue, HoldTimeTraits.Resolution, new ValidValidityQualifier());
+            delayTime = new QualifiedDouble(0.0, int.MaxValue, DelayTimeTraits.Resolution, new ValidValidityQualifier());
+            stepDelayTime = new QualifiedDouble(0.0, int.MaxValue, StepDelayTimeTraits.Resolution, new ValidValidityQualifier());
+            stepOutputDelayTime = new QualifiedDouble(0.0, int.MaxValue, StepOutputDelayTimeTraits.Resolution, new ValidValidityQualifier());
+            stepMeasurementDelayTime = new QualifiedDouble(0.0, int.MaxValue, StepMeasurementDelayTimeTraits.Resolution, new ValidValidityQualifier());
         }
 
         protected WaitTimeCommand(WaitTimeCommand x): base(x)

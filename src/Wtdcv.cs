@@ -50,15 +50,15 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics {
     private QualifiedDouble stepMeasurementDelayTime;
 
     /// <summary>
-    /// Each QualifiedDouble gets its own resolution, matching the Resolution in the Traits classes;
+    /// Each QualifiedDouble gets the Resolution of its Traits class;
     /// the range checks are done by Verify in the setters, not by these bounds.
     /// </summary>
     public Wtdcv() {
-      holdTime = new QualifiedDouble(0.0, int.MaxValue, 0.01, new ValidValidityQualifier());
-      delayTime = new QualifiedDouble(0.0, int.MaxValue, 0.0001, new ValidValidityQualifier());
-      stepDelayTime = new QualifiedDouble(0.0, int.MaxValue, 0.0001, new ValidValidityQualifier());
-      stepOutputDelayTime = new QualifiedDouble(0.0, int.MaxValue, 0.0001, new ValidValidityQualifier());
-      stepMeasurementDelayTime = new QualifiedDouble(0.0, int.MaxValue, 0.0001, new ValidValidityQualifier());
+      holdTime = new QualifiedDouble(0.0, int.MaxValue, HoldTimeTraits.Resolution, new ValidValidityQualifier());
+      delayTime = new QualifiedDouble(0.0, int.MaxValue, DelayTimeTraits.Resolution, new ValidValidityQualifier());
+      stepDelayTime = new QualifiedDouble(0.0, int.MaxValue, StepDelayTimeTraits.Resolution, new ValidValidityQualifier());
+      stepOutputDelayTime = new QualifiedDouble(0.0, int.MaxValue, StepOutputDelayTimeTraits.Resolution, new ValidValidityQualifier());
+      stepMeasurementDelayTime = new QualifiedDouble(0.0, int.MaxValue, StepMeasurementDelayTimeTraits.Resolution, new ValidValidityQualifier());
     }
 
     /// <summary>

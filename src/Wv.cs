@@ -70,7 +70,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics {
     public SmuVsRanging Ranging {
       get { return this.ranging; }
       // Null falls back to auto ranging instead of throwing, unlike Channel and Mode.
-      set { this.ranging = (value == null) ? SmuVsRanging.VsAuto : value; ; }
+      set { this.ranging = (value == null) ? SmuVsRanging.VsAuto : value; }
     }
 
     public int RangingCode {
