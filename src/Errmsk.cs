@@ -19,7 +19,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 		/// Both parts are sent, the mask code first and then the report mode.
 		/// </summary>
 		private ErrorCode errorCode;
-		private ErrorReports errrorReport;
+		private ErrorReports errorReport;
 
 		/// <summary>
 		///		Creates a default command object.
@@ -33,14 +33,14 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 			// The int goes into ErrorCode unchecked here; the range 0 to 15 in the docs is not
 			// enforced in this class.
 			this.errorCode = new ErrorCode(code);
-			this.errrorReport = ErrorReports.ON;
+			this.errorReport = ErrorReports.ON;
 		}
 		
 		protected Errmsk(Errmsk x)
 			: base(x)
 		{
 			this.errorCode = new ErrorCode(x.errorCode.Number);
-			this.errrorReport = x.errrorReport;
+			this.errorReport = x.errorReport;
 		}
 		
 		/// <value>
@@ -67,8 +67,8 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 		/// </value>
 		public ErrorReports ErrorReport
 		{
-			get { return this.errrorReport; }
-			set { this.errrorReport = value; }
+			get { return this.errorReport; }
+			set { this.errorReport = value; }
 		}
 		
 		public object Clone()
@@ -88,7 +88,7 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
 		{
 			// ErrorReports values are inverted from what the names suggest in number: ON sends 0
 			// and OFF sends 1.
-			return this.Assemble(this.errorCode,new VolatileCommandParameter((int)this.errrorReport));
+			return this.Assemble(this.errorCode,new VolatileCommandParameter((int)this.errorReport));
 		}
 		
 		/// <summary>
