@@ -58,15 +58,15 @@ namespace Agilent.B1500.Instrumentation.Models.TalroBex.Intrinsics
         {
             try
             {
-                MainFrameFwRevision rom2 = (MainFrameFwRevision)obj;
+                MainFrameFwRevision other = (MainFrameFwRevision)obj;
                 // Compares "model.code" strings by ordinal string rules, not numerically, so
                 // "A.10" sorts before "A.9".
-                return this.Evaluate().CompareTo( rom2.Evaluate() );
+                return this.Evaluate().CompareTo( other.Evaluate() );
             }
             catch(InvalidCastException)
             {
                 // Comparing with anything that is not a revision raises ArgumentException; a null
-                // argument instead fails with a null reference from rom2.
+                // argument instead fails with a null reference from other.
                 throw new ArgumentException();
             }
         }
